@@ -1,0 +1,64 @@
+using System;
+
+using UnityEngine;
+
+using UnityEngine.UI;
+
+[Serializable]
+public class CharacterSpawner : MonoBehaviour
+{
+    public GameObject player01Prefab;
+    public GameObject player02Prefab;
+    public GameObject player03Prefab;
+    public GameObject player04Prefab;
+    public int savedPlayer;
+
+    public virtual void OnEnable()
+    {
+        // With no saved key, GetInt returns 0, so 0 and 1 both select the first car; any value
+        // above 4 or below 0 changes no car's active state.
+        savedPlayer = PlayerPrefs.GetInt("selectedPlayer");
+        // GameObject.Find only returns active objects, so all four cars must be active when this
+        // runs, or a later SetActive call gets a null reference.
+        player01Prefab = GameObject.Find("PlayerCar1");
+        player02Prefab = GameObject.Find("PlayerCar2");
+        player03Prefab = GameObject.Find("PlayerCar3");
+        player04Prefab = GameObject.Find("PlayerCar4");
+        if (savedPlayer == 0)
+        {
+            player01Prefab.SetActive(true);
+            player02Prefab.SetActive(false);
+            player03Prefab.SetActive(false);
+            player04Prefab.SetActive(false);
+        }
+        else if (savedPlayer == 1)
+        {
+            player01Prefab.SetActive(true);
+            player02Prefab.SetActive(false);
+            player03Prefab.SetActive(false);
+            player04Prefab.SetActive(false);
+        }
+        else if (savedPlayer == 2)
+        {
+            player01Prefab.SetActive(false);
+            player02Prefab.SetActive(true);
+            player03Prefab.SetActive(false);
+            player04Prefab.SetActive(false);
+        }
+        else if (savedPlayer == 3)
+        {
+            // Value 3 shows PlayerCar3, so saved values run one ahead of the car numbers.
+            player01Prefab.SetActive(false);
+            player02Prefab.SetActive(false);
+            player03Prefab.SetActive(true);
+            player04Prefab.SetActive(false);
+        }
+        else if (savedPlayer == 4)
+        {
+            player01Prefab.SetActive(false);
+            player02Prefab.SetActive(false);
+            player03Prefab.SetActive(false);
+            player04Prefab.SetActive(true);
+        }
+    }
+}

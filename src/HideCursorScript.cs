@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// PauseMenuScript enables this component by its name when Resume is pressed.
+/// </summary>
+public class HideCursorScript : MonoBehaviour {
+}

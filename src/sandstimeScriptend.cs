@@ -1,0 +1,120 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityEngine.UI;
+
+[Serializable]
+public class sandstimeScriptend : MonoBehaviour
+{
+	public sandstimeScriptend()
+	{
+		myStartTime = default(float);
+		GameStartTime = default(float);
+		isStartTime = default(bool);
+		BestTimeText = default(string);
+		minutes = default(int);
+		seconds = default(int);
+		fraction = default(int);
+		timeText = default(object);
+	}
+
+	public float myStartTime;
+
+	public float GameStartTime;
+
+	public bool isStartTime;
+
+	public string BestTimeText;
+
+	public int minutes;
+
+	public int seconds;
+
+	public int fraction;
+
+	public object timeText;
+
+	public GameObject objecttoshow;
+
+	public GUISkin newSkin;
+
+	public virtual void Start()
+	{
+		// An unset float reads 0, so the best is seeded at 100 seconds. The int keys stay 0 and
+		// show 00:00:00 until a record is made.
+		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("SandsBestTime"), null) || PlayerPrefs.GetFloat("SandsBestTime") == 0f)
+		{
+			PlayerPrefs.SetFloat("SandsBestTime", 100f);
+			PlayerPrefs.Save();
+		}
+	}
+
+	public virtual void Update()
+	{
+		BestTimeText = string.Format("{0:00}:{1:00}:{2:00}", PlayerPrefs.GetInt("Sandsminutes"), PlayerPrefs.GetInt("Sandsseconds"), PlayerPrefs.GetInt("Sandsfraction"));
+	}
+
+	public virtual void OnGUI()
+	{
+		GUI.skin = this.newSkin;
+		Rect position = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), (float)(Screen.height / 3), (float)(Screen.width / 2), (float)(Screen.width / 12));
+		GUI.Label(position, RuntimeServices.op_Addition("Best Time: ", this.BestTimeText));
+		if (this.isStartTime)
+		{
+			// Abs keeps elapsed time non-negative before the modulo split.
+			this.GameStartTime = Mathf.Abs(Time.time - this.myStartTime);
+		}
+		else
+		{
+			this.GameStartTime = 0f;
+		}
+		// For example, 83.456 s gives 1 min, 23 s and 45 hundredths.
+		this.minutes = (int)this.GameStartTime / 60;
+		this.seconds = (int)this.GameStartTime % 60;
+		this.fraction = (int)(this.GameStartTime * 100f) % 100;
+		this.timeText = string.Format("{0:00}:{1:00}:{2:00}", new object[]
+		{
+			this.minutes,
+			this.seconds,
+			this.fraction
+		});
+	}
+
+	public virtual IEnumerator OnTriggerEnter(Collider collider)
+	{
+		if (collider.tag == "TimeEnd")
+		{
+			// A tie keeps the old record. The float decides and the ints display, so all four are
+			// written together.
+			if (!(this.GameStartTime >= PlayerPrefs.GetFloat("SandsBestTime")))
+			{
+				PlayerPrefs.SetInt("Sandsminutes", this.minutes);
+				PlayerPrefs.SetInt("Sandsseconds", this.seconds);
+				PlayerPrefs.SetInt("Sandsfraction", this.fraction);
+				PlayerPrefs.SetFloat("SandsBestTime", this.GameStartTime);
+				PlayerPrefs.Save();
+			}
+			// Runs on every finish.
+			Time.timeScale = 1f;
+		}
+		if (collider.tag == "start")
+		{
+			this.myStartTime = Time.time;
+			this.isStartTime = true;
+			// The clock starts at once, and the object hides 0.5 s later.
+			yield return new WaitForSeconds(0.5f);
+			this.objecttoshow.SetActive(false);
+		}
+		if (collider.tag == "mid")
+		{
+			yield return new WaitForSeconds(1.5f);
+			this.objecttoshow.SetActive(true);
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class susp3Unlocker : MonoBehaviour
+{
+
+	public int susp3;
+
+	public virtual void Update()
+	{
+		if (Input.GetMouseButtonUp(0))
+		{
+			Ray theRay = Camera.main.ScreenPointToRay(Input.mousePosition);
+			RaycastHit hit;
+			hit = default(RaycastHit);
+			if (Physics.Raycast(theRay,out hit,(float)100))
+			{
+				if (hit.collider.name == "Next Level")
+				{
+					SelectedCharacter1();
+				}
+			}
+			else
+			{
+			}
+		}
+	}
+
+	public virtual void SelectedCharacter1()
+	{
+		susp3 = 3;
+		// Also fires on "Next Level", like Susp2Unlocker. Whichever of the two runs later in a
+		// frame decides whether 2 or 3 is stored.
+		PlayerPrefs.SetInt("suspunlocklevel",3);
+	}
+
+	public virtual void Main()
+	{
+	}
+}
