@@ -35,11 +35,10 @@ public class CameraSwitch : MonoBehaviour
 	/// </summary>
 	public virtual void Update () 
 	{
-		// Key 1 enables camera2, and key 2 enables camera1.
 		if (Input.GetKeyDown("1"))
 		{
-			camera1.GetComponent<Camera>().enabled = false;
-			camera2.GetComponent<Camera>().enabled = true;
+			camera1.GetComponent<Camera>().enabled = true;
+			camera2.GetComponent<Camera>().enabled = false;
 			camera3.GetComponent<Camera>().enabled = false;
 			camera4.GetComponent<Camera>().enabled = false;
 			camera5.GetComponent<Camera>().enabled = false;
@@ -51,8 +50,8 @@ public class CameraSwitch : MonoBehaviour
 		
 		if (Input.GetKeyDown("2"))
 		{
-			camera2.GetComponent<Camera>().enabled = false;
-			camera1.GetComponent<Camera>().enabled = true;
+			camera2.GetComponent<Camera>().enabled = true;
+			camera1.GetComponent<Camera>().enabled = false;
 			camera3.GetComponent<Camera>().enabled = false;
 			camera4.GetComponent<Camera>().enabled = false;
 			camera5.GetComponent<Camera>().enabled = false;

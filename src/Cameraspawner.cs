@@ -15,8 +15,8 @@ public class Cameraspawner : MonoBehaviour
 	{
 		// A missing key reads as 0.
 		chosencamstatus = PlayerPrefs.GetInt("chosencam");
-	   // Values 0, 1 and 2 all show the dash camera; only 3 shows the GoPro camera; any other
-	   // value changes nothing.
+	   // 1 shows the chase camera, 0 and 2 the dash camera, 3 the GoPro camera; any other value
+	   // changes nothing.
 	   if(chosencamstatus == 0)
 	   {
 		   chasecam.SetActive(false);
@@ -25,8 +25,8 @@ public class Cameraspawner : MonoBehaviour
 	   }
 	   else if(chosencamstatus == 1)
 	   {
-		   chasecam.SetActive(false);
-		   dashcam.SetActive(true);
+		   chasecam.SetActive(true);
+		   dashcam.SetActive(false);
 		   goprocam.SetActive(false);
 	   }
 	   else if(chosencamstatus == 2)

@@ -11,7 +11,7 @@ public class Chasecamsetter : MonoBehaviour
 	{
 		Debug.Log("chasecamset");
 		cam1 = 1;
-		// Cameraspawner shows the dash camera for this value.
+		// Cameraspawner shows the chase camera for this value.
 		PlayerPrefs.SetInt("chosencam", 1);
 	}
 }

@@ -57,6 +57,7 @@ public void OnGUI () {
 public void OnTriggerEnter (Collider other) {
     // Any collider entering restarts the countdown at triggerTimerMax.
     triggerTimer = triggerTimerMax;
+    isTriggered = true;
 }
 
 public void OnTriggerExit (Collider other) {
