@@ -41,9 +41,9 @@ namespace UnityEngine
 		public static void Frame()
 		{
 			frame++;
-			time += FrameTime * Time.timeScale;
-			Time.deltaTime = (float)(FrameTime * Time.timeScale);
-			Time.time = (float)time;
+			var step = FrameTime * Time.timeScale;
+			Time.deltaTime = (float)step;
+			Time.time = (float)(time += step);
 			foreach (var b in Live().Where(b => !b.started).ToList())
 			{
 				if (!IsLive(b)) continue;

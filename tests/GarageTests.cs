@@ -281,18 +281,8 @@ public class GarageTests : Scene
 		Assert.Equal(1 + change, input.steerFactor, 5);
 	}
 
-	[Fact]
-	public void ChaseCameraSetterSavesAndTheSpawnerShowsTheChaseCamera()
-	{
-		Add<Chasecamsetter>("Setter");
-		Assert.Contains("chasecamset", Log);
-		var spawner = Add<Cameraspawner>("Cameras");
-		foreach (var n in new[] { "chasecam", "dashcam", "goprocam" }) Set(spawner, n, Obj(n));
-		Runner.Frame();
-		Assert.Equal("chasecam", Shown("chasecam", "dashcam", "goprocam"));
-	}
-
 	[Theory]
+	[InlineData(typeof(Chasecamsetter), "chasecamset", "chasecam")]
 	[InlineData(typeof(Dashcamsetter), "dashcamset", "dashcam")]
 	[InlineData(typeof(Goprocamsetter), "goproset", "goprocam")]
 	[InlineData(null, "", "dashcam")]
