@@ -28,6 +28,8 @@ while ((line = Console.ReadLine()) != null)
 		Console.WriteLine("error: " + (e.InnerException ?? e).Message);
 	}
 }
+// The input's end is the game quitting, when Unity writes the prefs to disk.
+PlayerPrefs.Save();
 
 void Run(string[] words)
 {
@@ -116,6 +118,7 @@ string Show(object value) => value switch
 	null => "null",
 	Object o => o ? o.name : "null",
 	string s => s,
+	Material m => $"{Show(m.color.r)}, {Show(m.color.g)}, {Show(m.color.b)}, {Show(m.color.a)}",
 	IEnumerable items => string.Join(",", items.Cast<object>().Select(Show)),
 	_ => Convert.ToString(value, CultureInfo.InvariantCulture),
 };

@@ -201,10 +201,10 @@ namespace UnityEngine
 
 	public static class Physics
 	{
-		/// <summary>There is no geometry: while the host clicks an object, every ray hits its collider.</summary>
+		/// <summary>There is no geometry: while the host clicks an active object, every ray hits its collider.</summary>
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
 		{
-			hitInfo = new RaycastHit { collider = Runner.pointed ? Runner.pointed.GetComponent<Collider>() : null };
+			hitInfo = new RaycastHit { collider = Runner.pointed && Runner.pointed.activeSelf ? Runner.pointed.GetComponent<Collider>() : null };
 			return hitInfo.collider;
 		}
 	}

@@ -159,6 +159,10 @@ public class GarageTests : Scene
 		spawners.AddComponent<Suspunlockspawn>();
 		spawners.AddComponent<Suspspawner>();
 		Assert.Equal("susp1ul,susp2ul,Racing", Shown("susp1ul", "susp2ul", "susp3ul", "Standard", "Racing", "Tuned"));
+		// The locked tile is hidden, and a ray never hits a hidden object.
+		menu.AddComponent<Susp3SelectScript>();
+		Runner.Click(Runner.Objects.First(g => g.name == "susp3ul"));
+		Assert.Equal(2, PlayerPrefs.GetInt("selectedsusp"));
 	}
 
 	[Fact]
