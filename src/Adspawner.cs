@@ -14,9 +14,9 @@ public class Adspawner : MonoBehaviour
 	{
 		// A missing key reads as 0, so ads are shown until unlocked.
 		adsunlocklevel = PlayerPrefs.GetInt("adsunlocklevel");
-		// Find skips inactive objects, so both markers must be active whenever this is enabled.
-		adshow = GameObject.Find("adshow");
-		adnoshow = GameObject.Find("adnoshow");
+		// Find skips inactive objects, so both markers must be active when this is first enabled.
+		if (adshow == null) adshow = GameObject.Find("adshow");
+		if (adnoshow == null) adnoshow = GameObject.Find("adnoshow");
 		  if(adsunlocklevel == 0)
 	   {
 		   adshow.SetActive(true);

@@ -18,12 +18,12 @@ public class CharacterSpawner : MonoBehaviour
         // With no saved key, GetInt returns 0, so 0 and 1 both select the first car; any value
         // above 4 or below 0 changes no car's active state.
         savedPlayer = PlayerPrefs.GetInt("selectedPlayer");
-        // GameObject.Find only returns active objects, so all four cars must be active when this
-        // runs, or a later SetActive call gets a null reference.
-        player01Prefab = GameObject.Find("PlayerCar1");
-        player02Prefab = GameObject.Find("PlayerCar2");
-        player03Prefab = GameObject.Find("PlayerCar3");
-        player04Prefab = GameObject.Find("PlayerCar4");
+        // GameObject.Find only returns active objects, so all four cars must be active the first
+        // time this runs; a later enable keeps the cars found then.
+        if (player01Prefab == null) player01Prefab = GameObject.Find("PlayerCar1");
+        if (player02Prefab == null) player02Prefab = GameObject.Find("PlayerCar2");
+        if (player03Prefab == null) player03Prefab = GameObject.Find("PlayerCar3");
+        if (player04Prefab == null) player04Prefab = GameObject.Find("PlayerCar4");
         if (savedPlayer == 0)
         {
             player01Prefab.SetActive(true);

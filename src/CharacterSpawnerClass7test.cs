@@ -17,13 +17,13 @@ public class CharacterSpawnerClass7test : MonoBehaviour
 	{
 		// A missing key reads as 0, treated like car 1.
 		savedPlayer = PlayerPrefs.GetInt("selectedPlayer");
-		// Find skips inactive objects, so all five cars must be active when this runs; on a later
-		// enable the hidden cars are not found.
-		player01Prefab = GameObject.Find("PlayerCar1");
-		player02Prefab = GameObject.Find("PlayerCar2");
-		player03Prefab = GameObject.Find("PlayerCar3");
-		player04Prefab = GameObject.Find("PlayerCar4");
-		player05Prefab = GameObject.Find("PlayerCar5");
+		// Find skips inactive objects, so all five cars must be active when this first runs; a later
+		// enable keeps the cars found then.
+		if (player01Prefab == null) player01Prefab = GameObject.Find("PlayerCar1");
+		if (player02Prefab == null) player02Prefab = GameObject.Find("PlayerCar2");
+		if (player03Prefab == null) player03Prefab = GameObject.Find("PlayerCar3");
+		if (player04Prefab == null) player04Prefab = GameObject.Find("PlayerCar4");
+		if (player05Prefab == null) player05Prefab = GameObject.Find("PlayerCar5");
 	   // Values outside 0 to 5 leave every car as it was.
 	   if(savedPlayer == 0)
 	   {

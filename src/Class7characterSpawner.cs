@@ -25,14 +25,14 @@ public void OnEnable () {
    savedPlayer = PlayerPrefs.GetInt ("selectedPlayer");   
    
         // GameObject.Find returns only active objects, so these lookups depend on all five cars
-        // and SuspensionSpawn being active when this runs.
-        player01Prefab = GameObject.Find ("PlayerCar1");
-        player02Prefab = GameObject.Find ("PlayerCar2");
-        player03Prefab = GameObject.Find ("PlayerCar3");
-        player04Prefab = GameObject.Find ("PlayerCar4");
-        player05Prefab = GameObject.Find ("PlayerCar5");  
+        // and SuspensionSpawn being active when this first runs.
+        if (player01Prefab == null) player01Prefab = GameObject.Find ("PlayerCar1");
+        if (player02Prefab == null) player02Prefab = GameObject.Find ("PlayerCar2");
+        if (player03Prefab == null) player03Prefab = GameObject.Find ("PlayerCar3");
+        if (player04Prefab == null) player04Prefab = GameObject.Find ("PlayerCar4");
+        if (player05Prefab == null) player05Prefab = GameObject.Find ("PlayerCar5");  
         
-        suspensionsetter = GameObject.Find ("SuspensionSpawn"); 
+        if (suspensionsetter == null) suspensionsetter = GameObject.Find ("SuspensionSpawn"); 
       
       // 0 and 1 both select PlayerCar1.
       if(savedPlayer == 0)

@@ -16,8 +16,8 @@ public void OnEnable () {
      
    savedPlayer = PlayerPrefs.GetInt ("selectedPlayer");   
    
-        f600prefab = GameObject.Find ("f600menu");
-        class7prefab = GameObject.Find ("class7menu");
+        if (f600prefab == null) f600prefab = GameObject.Find ("f600menu");
+        if (class7prefab == null) class7prefab = GameObject.Find ("class7menu");
         
       if((savedPlayer == 0)||(savedPlayer == 1)||(savedPlayer == 2)||(savedPlayer == 3)||(savedPlayer == 4))
       {

@@ -13,8 +13,8 @@ public void OnEnable () {
    // A missing key reads as 0, so engine 1 shows as locked until 1 is saved.
    unlockstatus = PlayerPrefs.GetInt ("engine1");   
    
-        engine1locked = GameObject.Find ("Locked1");
-        engine1unlocked = GameObject.Find ("Unlocked1");
+        if (engine1locked == null) engine1locked = GameObject.Find ("Locked1");
+        if (engine1unlocked == null) engine1unlocked = GameObject.Find ("Unlocked1");
         
       // Values other than 0 and 1 leave both objects unchanged.
       if(unlockstatus == 0)

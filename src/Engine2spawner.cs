@@ -12,8 +12,8 @@ public void OnEnable () {
      
    unlockstatus = PlayerPrefs.GetInt ("engine2");   
    
-        engine2locked = GameObject.Find ("Locked2");
-        engine2unlocked = GameObject.Find ("Unlocked2");
+        if (engine2locked == null) engine2locked = GameObject.Find ("Locked2");
+        if (engine2unlocked == null) engine2unlocked = GameObject.Find ("Unlocked2");
         
       // Only a stored 2 unlocks; any other value leaves both objects in their scene state.
       if(unlockstatus == 2)

@@ -12,8 +12,8 @@ public void OnEnable () {
      
    unlockstatus = PlayerPrefs.GetInt ("engine3");   
    
-        engine3locked = GameObject.Find ("Locked3");
-        engine3unlocked = GameObject.Find ("Unlocked3");
+        if (engine3locked == null) engine3locked = GameObject.Find ("Locked3");
+        if (engine3unlocked == null) engine3unlocked = GameObject.Find ("Unlocked3");
         
       // Only a stored 3 unlocks; any other value leaves both objects in their scene state.
       if(unlockstatus == 3)

@@ -15,9 +15,9 @@ public void OnEnable () {
       // EnginePower holds the powernum saved by EngineSelectButton. A missing key reads as 0.
       Engequip = PlayerPrefs.GetFloat ("EnginePower");   
    
-        Eng01Prefab = GameObject.Find ("Eng1");
-        Eng02Prefab = GameObject.Find ("Eng2");
-        Eng03Prefab = GameObject.Find ("Eng3");
+        if (Eng01Prefab == null) Eng01Prefab = GameObject.Find ("Eng1");
+        if (Eng02Prefab == null) Eng02Prefab = GameObject.Find ("Eng2");
+        if (Eng03Prefab == null) Eng03Prefab = GameObject.Find ("Eng3");
         
         
       // 0 and 1 both show Eng1, and values not listed here change nothing.

@@ -13,9 +13,9 @@ public class MenuSuspspawner : MonoBehaviour
 	public virtual void OnEnable()
 	{
 		Suspequip = PlayerPrefs.GetInt("selectedsusp");
-		Susp01Prefab = GameObject.Find("susp1");
-		Susp02Prefab = GameObject.Find("susp2");
-		Susp03Prefab = GameObject.Find("susp3");
+		if (Susp01Prefab == null) Susp01Prefab = GameObject.Find("susp1");
+		if (Susp02Prefab == null) Susp02Prefab = GameObject.Find("susp2");
+		if (Susp03Prefab == null) Susp03Prefab = GameObject.Find("susp3");
 		// 0, the value of an unsaved key, shows susp1 just like 1, so the first setup counts as
 		// equipped by default.
 		if (Suspequip == 0)

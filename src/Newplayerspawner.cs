@@ -14,8 +14,8 @@ public void OnEnable () {
    unlockstatus = PlayerPrefs.GetInt ("AssignedEngine");   
    
         // Looks up the same object names as Engine1spawner.
-        engine1locked = GameObject.Find ("Locked1");
-        engine1unlocked = GameObject.Find ("Unlocked1");
+        if (engine1locked == null) engine1locked = GameObject.Find ("Locked1");
+        if (engine1unlocked == null) engine1unlocked = GameObject.Find ("Unlocked1");
         
       if(unlockstatus == 0)
       {

@@ -15,10 +15,10 @@ public class SensSpawner : MonoBehaviour
 		// GetInt returns 0 for a key that was never saved, so a fresh install hides all three
 		// markers.
 		Sensequip = PlayerPrefs.GetInt("selectedsens");
-		// Find only locates active objects, so Low, Medium and High must be active when this runs.
-		Sens01Prefab = GameObject.Find("Low");
-		Sens02Prefab = GameObject.Find("Medium");
-		Sens03Prefab = GameObject.Find("High");
+		// Find only locates active objects, so Low, Medium and High must be active when this first runs.
+		if (Sens01Prefab == null) Sens01Prefab = GameObject.Find("Low");
+		if (Sens02Prefab == null) Sens02Prefab = GameObject.Find("Medium");
+		if (Sens03Prefab == null) Sens03Prefab = GameObject.Find("High");
 		if (Sensequip == 0)
 		{
 			Sens01Prefab.SetActive(false);

@@ -12,8 +12,8 @@ public class Susp1spawner : MonoBehaviour
 	public virtual void OnEnable()
 	{
 		suspunlockstatus = PlayerPrefs.GetInt("selectedsusp");
-		susp1locked = GameObject.Find("Locked1");
-		susp1unlocked = GameObject.Find("Unlocked1");
+		if (susp1locked == null) susp1locked = GameObject.Find("Locked1");
+		if (susp1unlocked == null) susp1unlocked = GameObject.Find("Unlocked1");
 		// Reads selectedsusp, not suspunlocklevel. Values 2 and 3 leave both objects as the scene
 		// set them.
 		if (suspunlockstatus == 0)

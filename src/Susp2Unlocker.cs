@@ -30,9 +30,9 @@ public class Susp2Unlocker : MonoBehaviour
 	public virtual void SelectedCharacter1()
 	{
 		susp2 = 2;
-		// Writes the unlock level, not the selection. Suspunlockspawn reads 2 as showing susp1ul
+		// Raises the unlock level, not the selection. Suspunlockspawn reads 2 as showing susp1ul
 		// and susp2ul.
-		PlayerPrefs.SetInt("suspunlocklevel",2);
+		PlayerPrefs.SetInt("suspunlocklevel",Mathf.Max(2,PlayerPrefs.GetInt("suspunlocklevel")));
 	}
 
 	public virtual void Main()

@@ -12,8 +12,8 @@ public class Susp2spawner : MonoBehaviour
 	public virtual void OnEnable()
 	{
 		suspunlockstatus = PlayerPrefs.GetInt("selectedsusp");
-		susp2locked = GameObject.Find("Locked2");
-		susp2unlocked = GameObject.Find("susp2ul");
+		if (susp2locked == null) susp2locked = GameObject.Find("Locked2");
+		if (susp2unlocked == null) susp2unlocked = GameObject.Find("susp2ul");
 		// Only exactly 2 changes anything. Any other value leaves both objects in their scene
 		// state.
 		if (suspunlockstatus == 2)

@@ -14,10 +14,10 @@ public class Suspspawner : MonoBehaviour
 	{
 		Suspequip = PlayerPrefs.GetInt("selectedsusp");
 		// Find only sees active objects, so Standard, Racing and Tuned must be active before this
-		// runs.
-		Susp01Prefab = GameObject.Find("Standard");
-		Susp02Prefab = GameObject.Find("Racing");
-		Susp03Prefab = GameObject.Find("Tuned");
+		// first runs.
+		if (Susp01Prefab == null) Susp01Prefab = GameObject.Find("Standard");
+		if (Susp02Prefab == null) Susp02Prefab = GameObject.Find("Racing");
+		if (Susp03Prefab == null) Susp03Prefab = GameObject.Find("Tuned");
 		// An unsaved key reads as 0 and shows Standard, the same as an explicit 1.
 		if (Suspequip == 0)
 		{

@@ -13,9 +13,9 @@ public class Suspunlockspawn : MonoBehaviour
 	public virtual void OnEnable()
 	{
 		suspunlocklevel = PlayerPrefs.GetInt("suspunlocklevel");
-		susp1unlock = GameObject.Find("susp1ul");
-		susp2unlock = GameObject.Find("susp2ul");
-		susp3unlock = GameObject.Find("susp3ul");
+		if (susp1unlock == null) susp1unlock = GameObject.Find("susp1ul");
+		if (susp2unlock == null) susp2unlock = GameObject.Find("susp2ul");
+		if (susp3unlock == null) susp3unlock = GameObject.Find("susp3ul");
 		// Levels are cumulative: each level shows its own setup and every lower one, and susp1ul
 		// is shown for every level from 0 to 3.
 		if (suspunlocklevel == 0)

@@ -15,9 +15,9 @@ public class Trans1spawner : MonoBehaviour
     {
         transunlockstatus = PlayerPrefs.GetInt("selectedtrans");
         // GameObject.Find returns only active objects, so both must be active when this is
-        // enabled.
-        trans1locked = GameObject.Find("Locked1");
-        trans1unlocked = GameObject.Find("Unlocked1");
+        // first enabled.
+        if (trans1locked == null) trans1locked = GameObject.Find("Locked1");
+        if (trans1unlocked == null) trans1unlocked = GameObject.Find("Unlocked1");
 
         if (transunlockstatus == 0)
         {

@@ -6,8 +6,8 @@ public class Trans2Unlocker : MonoBehaviour
     public int trans2 = 0;
 
     /// <summary>
-    /// Clicking the collider named "Next Level" sets "transunlocklevel" to 2. It replaces any
-    /// stored value, including 3.
+    /// Clicking the collider named "Next Level" raises "transunlocklevel" to 2. A stored 3 is
+    /// kept.
     /// </summary>
     public void Update()
     {
@@ -29,6 +29,6 @@ public class Trans2Unlocker : MonoBehaviour
     public void SelectedCharacter1()
     {
         trans2 = 2;
-        PlayerPrefs.SetInt("transunlocklevel", 2);
+        PlayerPrefs.SetInt("transunlocklevel", Mathf.Max(2, PlayerPrefs.GetInt("transunlocklevel")));
     }
 }

@@ -14,8 +14,8 @@ public class Trans2spawner : MonoBehaviour
     public void OnEnable()
     {
         transunlockstatus = PlayerPrefs.GetInt("selectedtrans");
-        trans2locked = GameObject.Find("Locked2");
-        trans2unlocked = GameObject.Find("trans2ul");
+        if (trans2locked == null) trans2locked = GameObject.Find("Locked2");
+        if (trans2unlocked == null) trans2unlocked = GameObject.Find("trans2ul");
 
         if (transunlockstatus == 2)
         {

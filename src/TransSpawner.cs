@@ -16,10 +16,10 @@ public class TransSpawner : MonoBehaviour
     {
         Transmissionequip = PlayerPrefs.GetInt("selectedtrans");
         // Find sees only active objects, so Standard, Racing and Tuned must all be active when
-        // this is enabled.
-        Trans01Prefab = GameObject.Find("Standard");
-        Trans02Prefab = GameObject.Find("Racing");
-        Trans03Prefab = GameObject.Find("Tuned");
+        // this is first enabled.
+        if (Trans01Prefab == null) Trans01Prefab = GameObject.Find("Standard");
+        if (Trans02Prefab == null) Trans02Prefab = GameObject.Find("Racing");
+        if (Trans03Prefab == null) Trans03Prefab = GameObject.Find("Tuned");
 
         if (Transmissionequip == 0)
         {

@@ -15,10 +15,10 @@ public class Transunlockspawn : MonoBehaviour
     public void OnEnable()
     {
         transunlocklevel = PlayerPrefs.GetInt("transunlocklevel");
-        // Find sees only active objects, so all three must be active when this runs.
-        trans1unlock = GameObject.Find("trans1ul");
-        trans2unlock = GameObject.Find("trans2ul");
-        trans3unlock = GameObject.Find("trans3ul");
+        // Find sees only active objects, so all three must be active when this first runs.
+        if (trans1unlock == null) trans1unlock = GameObject.Find("trans1ul");
+        if (trans2unlock == null) trans2unlock = GameObject.Find("trans2ul");
+        if (trans3unlock == null) trans3unlock = GameObject.Find("trans3ul");
 
         if (transunlocklevel == 0)
         {

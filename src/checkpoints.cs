@@ -19,14 +19,14 @@ public void OnTriggerEnter (Collider other) {
 	if (transform == (playerTransform.GetComponent(typeof(CarCheckpoint)) as CarCheckpoint).checkPointArray[CarCheckpoint.currentCheckpoint].transform) {
 		if (CarCheckpoint.currentCheckpoint+1 < (playerTransform.GetComponent(typeof(CarCheckpoint)) as CarCheckpoint).checkPointArray.Length){
 			// With 3 checkpoints, hitting 0 gives lap 1 with 1 due next, and hitting 1 sets 2 due.
-			// Hitting 2 wraps back to 0, with no lap change and no text update.
+			// Hitting 2 wraps back to 0 and highlights it, with no lap change and no text update.
 			if (CarCheckpoint.currentCheckpoint == 0) CarCheckpoint.currentLap ++;
 			CarCheckpoint.currentCheckpoint ++;
 			// Runs after the increment so that the newly due checkpoint gets the highlight.
 			visualAid();
 			(Camera.main.GetComponentInChildren(typeof(TextMesh)) as TextMesh).text = "Lap: " + CarCheckpoint.currentLap;	
 		}
-		else CarCheckpoint.currentCheckpoint = 0;
+		else { CarCheckpoint.currentCheckpoint = 0; visualAid(); }
 	}
 }
 

@@ -30,8 +30,8 @@ public class susp3Unlocker : MonoBehaviour
 	public virtual void SelectedCharacter1()
 	{
 		susp3 = 3;
-		// Also fires on "Next Level", like Susp2Unlocker. Whichever of the two runs later in a
-		// frame decides whether 2 or 3 is stored.
+		// Also fires on "Next Level", like Susp2Unlocker, which keeps a stored 3, so 3 is stored
+		// whichever of the two runs later in a frame.
 		PlayerPrefs.SetInt("suspunlocklevel",3);
 	}
 

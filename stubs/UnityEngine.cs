@@ -246,6 +246,8 @@ namespace UnityEngine
 		public static float Abs(float f) => Math.Abs(f);
 
 		public static int CeilToInt(float f) => (int)Math.Ceiling(f);
+
+		public static int Max(int a, int b) => Math.Max(a, b);
 	}
 
 	public static class Debug

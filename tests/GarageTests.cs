@@ -72,6 +72,10 @@ public class GarageTests : Scene
 		spawners.AddComponent<Engine2spawner>();
 		spawners.AddComponent<Engine3spawner>();
 		Assert.Equal("Unlocked1,Unlocked2,Unlocked3", Shown(names));
+		spawners.SetActive(false);
+		spawners.SetActive(true);
+		Assert.Equal("Unlocked1,Unlocked2,Unlocked3", Shown(names));
+		Assert.DoesNotContain("Exception", Log);
 	}
 
 	[Theory]
@@ -163,6 +167,10 @@ public class GarageTests : Scene
 		menu.AddComponent<Susp3SelectScript>();
 		Runner.Click(Runner.Objects.First(g => g.name == "susp3ul"));
 		Assert.Equal(2, PlayerPrefs.GetInt("selectedsusp"));
+		// A level already past 2 is kept.
+		PlayerPrefs.SetInt("suspunlocklevel", 3);
+		Click("Next Level");
+		Assert.Equal(3, PlayerPrefs.GetInt("suspunlocklevel"));
 	}
 
 	[Fact]
@@ -180,6 +188,9 @@ public class GarageTests : Scene
 		spawners.AddComponent<Transunlockspawn>();
 		spawners.AddComponent<TransSpawner>();
 		Assert.Equal("trans1ul,trans2ul,Racing", Shown("trans1ul", "trans2ul", "trans3ul", "Standard", "Racing", "Tuned"));
+		PlayerPrefs.SetInt("transunlocklevel", 3);
+		Click("Next Level");
+		Assert.Equal(3, PlayerPrefs.GetInt("transunlocklevel"));
 	}
 
 	[Fact]
@@ -235,8 +246,13 @@ public class GarageTests : Scene
 		if (value is float f) PlayerPrefs.SetFloat(key, f);
 		else PlayerPrefs.SetInt(key, (int)value);
 		foreach (var n in names.Split(',')) Obj(n);
-		Add(spawner, "Spawner");
+		var host = Add(spawner, "Spawner").gameObject;
 		Assert.Equal(shown, Shown(names.Split(',')));
+		// Opened again after it hid some, the menu shows the same.
+		host.SetActive(false);
+		host.SetActive(true);
+		Assert.Equal(shown, Shown(names.Split(',')));
+		Assert.DoesNotContain("Exception", Log);
 	}
 
 	[Theory]
