@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class Class7sandstimeScriptend : MonoBehaviour
@@ -22,7 +21,7 @@ public class Class7sandstimeScriptend : MonoBehaviour
 	{
 		// An unsaved key reads as 0. Storing 100 seconds gives the first finished lap a time to
 		// beat.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("Class7SandsBestTime"),null) || PlayerPrefs.GetFloat("Class7SandsBestTime") == 0)
+		if (PlayerPrefs.GetFloat("Class7SandsBestTime") == null || PlayerPrefs.GetFloat("Class7SandsBestTime") == 0)
 		{
 			PlayerPrefs.SetFloat("Class7SandsBestTime",(float)100);
 			PlayerPrefs.Save();
@@ -38,7 +37,7 @@ public class Class7sandstimeScriptend : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = newSkin;
-		GUI.Label(new Rect((float)(Screen.width/2 - Screen.width/4), (float)(Screen.height/3), (float)(Screen.width/2), (float)(Screen.width/12)), RuntimeServices.op_Addition("Best Time: ", BestTimeText));
+		GUI.Label(new Rect((float)(Screen.width/2 - Screen.width/4), (float)(Screen.height/3), (float)(Screen.width/2), (float)(Screen.width/12)), "Best Time: " + BestTimeText);
 		if (isStartTime)
 		{
 			GameStartTime = Mathf.Abs(Time.time - myStartTime);

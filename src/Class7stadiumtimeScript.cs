@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class Class7stadiumtimeScript : MonoBehaviour
@@ -22,7 +21,7 @@ public class Class7stadiumtimeScript : MonoBehaviour
 	{
 		// An unsaved key reads as 0. Seeding 100 seconds lets the first completed lap become the
 		// best.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("Class7StadiumBestTime"),null) || PlayerPrefs.GetFloat("Class7StadiumBestTime") == 0)
+		if (PlayerPrefs.GetFloat("Class7StadiumBestTime") == null || PlayerPrefs.GetFloat("Class7StadiumBestTime") == 0)
 		{
 			PlayerPrefs.SetFloat("Class7StadiumBestTime",(float)100);
 			PlayerPrefs.Save();
@@ -40,7 +39,7 @@ public class Class7stadiumtimeScript : MonoBehaviour
 		GUI.skin = newSkin;
 		// The x position is half the width minus width/1.7, so a 1700-pixel screen gives -150 and
 		// the label starts left of the edge.
-		GUI.Label(new Rect(Screen.width/2 - Screen.width/1.7f, Screen.height/3.8f, (float)(Screen.width/2), (float)(Screen.width/12)), RuntimeServices.op_Addition("Best: ", BestTimeText));
+		GUI.Label(new Rect(Screen.width/2 - Screen.width/1.7f, Screen.height/3.8f, (float)(Screen.width/2), (float)(Screen.width/12)), "Best: " + BestTimeText);
 		if (isStartTime)
 		{
 			// Unlike the sands timer, there is no Abs, so the elapsed time is simply now minus the
@@ -57,7 +56,7 @@ public class Class7stadiumtimeScript : MonoBehaviour
 		seconds = (int)(GameStartTime%(float)60);
 		fraction = (int)((GameStartTime*(float)100)%(float)100);
 		timeText = string.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
-		GUI.Label(new Rect((float)(Screen.width/2 - Screen.width/4), (float)0, (float)(Screen.width/2), (float)(Screen.width/12)), RuntimeServices.op_Addition("Time: ", timeText));
+		GUI.Label(new Rect((float)(Screen.width/2 - Screen.width/4), (float)0, (float)(Screen.width/2), (float)(Screen.width/12)), "Time: " + timeText);
 	}
 
 	/// <summary>

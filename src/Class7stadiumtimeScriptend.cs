@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -48,7 +47,7 @@ public class Class7stadiumtimeScriptend : MonoBehaviour
 	{
 		// A missing float pref reads back as 0, so the first run seeds the best at 100 seconds. A
 		// lap must beat 1:40 to be stored.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("Class7StadiumBestTime"), null) || PlayerPrefs.GetFloat("Class7StadiumBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("Class7StadiumBestTime") == null || PlayerPrefs.GetFloat("Class7StadiumBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("Class7StadiumBestTime", 100f);
 			PlayerPrefs.Save();
@@ -64,7 +63,7 @@ public class Class7stadiumtimeScriptend : MonoBehaviour
 	{
 		GUI.skin = this.newSkin;
 		Rect position = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), (float)(Screen.height / 3), (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best Time: ", this.BestTimeText));
+		GUI.Label(position, "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			// Abs keeps elapsed time non-negative, so the minute, second and hundredth parts below

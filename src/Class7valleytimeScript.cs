@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class Class7valleytimeScript : MonoBehaviour
 	{
 		// Unset float prefs read as 0, so the best is seeded at 100 seconds. Only a lap under 1:40
 		// gets saved.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("Class7ValleyBestTime"), null) || PlayerPrefs.GetFloat("Class7ValleyBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("Class7ValleyBestTime") == null || PlayerPrefs.GetFloat("Class7ValleyBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("Class7ValleyBestTime", 100f);
 			PlayerPrefs.Save();
@@ -62,7 +61,7 @@ public class Class7valleytimeScript : MonoBehaviour
 		// For a width of 1920: x = 960 - 1129.4 = -169.4, width 960, height 160, and y is the
 		// height divided by 3.8.
 		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best: ", this.BestTimeText));
+		GUI.Label(position, "Best: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			this.GameStartTime = Time.time - this.myStartTime;
@@ -83,7 +82,7 @@ public class Class7valleytimeScript : MonoBehaviour
 		});
 		// Running clock at the top, starting a quarter of the width in from the left.
 		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position2, RuntimeServices.op_Addition("Time: ", this.timeText));
+		GUI.Label(position2, "Time: " + this.timeText);
 	}
 
 	public virtual IEnumerator OnTriggerEnter(Collider collider)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class Class7valleytimeScriptend : MonoBehaviour
 	{
 		// The float pref reads 0 when unset, so the best is seeded at 100 seconds. The int keys
 		// still read 0, so the text shows 00:00:00 until a record is set.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("Class7ValleyBestTime"), null) || PlayerPrefs.GetFloat("Class7ValleyBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("Class7ValleyBestTime") == null || PlayerPrefs.GetFloat("Class7ValleyBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("Class7ValleyBestTime", 100f);
 			PlayerPrefs.Save();
@@ -60,7 +59,7 @@ public class Class7valleytimeScriptend : MonoBehaviour
 	{
 		GUI.skin = this.newSkin;
 		Rect position = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), (float)(Screen.height / 3), (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best Time: ", this.BestTimeText));
+		GUI.Label(position, "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			// Abs keeps the integer split from producing negative parts.

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class SpeedDisplay : MonoBehaviour
@@ -18,10 +17,10 @@ public class SpeedDisplay : MonoBehaviour
 	public virtual void Update()
 	{
 		// velMag is scaled by 1.5 and rounded, so 20 shows "30 MPH".
-		speedText.text = RuntimeServices.op_Addition((vp.velMag * 1.5f).ToString("0"), " MPH");
+		speedText.text = (vp.velMag * 1.5f).ToString("0") + " MPH";
 		rpmMeter.value = engine.targetPitch/(engine.maxPitch - engine.minPitch);
 		// currentGear 0 shows R and 1 shows N. Higher values show one less, so 2 displays 1.
-		gearText.text = RuntimeServices.op_Addition(" ", gearbox.currentGear != 0 ? gearbox.currentGear != 1 ? (gearbox.currentGear - 1).ToString() : "N" : "R");
+		gearText.text = " " + (gearbox.currentGear != 0 ? gearbox.currentGear != 1 ? (gearbox.currentGear - 1).ToString() : "N" : "R");
 		boostMeter.value = engine.boost/engine.maxBoost;
 	}
 

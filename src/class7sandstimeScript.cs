@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class class7sandstimeScript : MonoBehaviour
 	{
 		// An unset float reads 0, so the best is seeded at 100 seconds. A lap must be under 1:40
 		// to replace it.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("Class7SandsBestTime"), null) || PlayerPrefs.GetFloat("Class7SandsBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("Class7SandsBestTime") == null || PlayerPrefs.GetFloat("Class7SandsBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("Class7SandsBestTime", 100f);
 			PlayerPrefs.Save();
@@ -62,7 +61,7 @@ public class class7sandstimeScript : MonoBehaviour
 		GUI.skin = this.newSkin;
 		// For a width of 1920, x = 960 - 1129.4 = -169.4 and the height is 160.
 		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best: ", this.BestTimeText));
+		GUI.Label(position, "Best: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			this.GameStartTime = Time.time - this.myStartTime;
@@ -82,7 +81,7 @@ public class class7sandstimeScript : MonoBehaviour
 			this.fraction
 		});
 		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position2, RuntimeServices.op_Addition("Time: ", this.timeText));
+		GUI.Label(position2, "Time: " + this.timeText);
 	}
 
 	public virtual IEnumerator OnTriggerEnter(Collider collider)

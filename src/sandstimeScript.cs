@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class sandstimeScript : MonoBehaviour
 	{
 		// Unset float prefs read as 0, so the first run seeds the best at 100 seconds, which is
 		// 01:40:00.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("SandsBestTime"), null) || PlayerPrefs.GetFloat("SandsBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("SandsBestTime") == null || PlayerPrefs.GetFloat("SandsBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("SandsBestTime", 100f);
 			PlayerPrefs.Save();
@@ -61,7 +60,7 @@ public class sandstimeScript : MonoBehaviour
 		GUI.skin = this.newSkin;
 		// With a width of 1920 the label starts at x = -169.4 and is 960 wide and 160 high.
 		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best: ", this.BestTimeText));
+		GUI.Label(position, "Best: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			this.GameStartTime = Time.time - this.myStartTime;
@@ -83,7 +82,7 @@ public class sandstimeScript : MonoBehaviour
 		});
 		// The running clock sits at the top, a quarter of the width in from the left.
 		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position2, RuntimeServices.op_Addition("Time: ", this.timeText));
+		GUI.Label(position2, "Time: " + this.timeText);
 	}
 
 	public virtual IEnumerator OnTriggerEnter(Collider collider)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class sandstimeScriptend : MonoBehaviour
 	{
 		// An unset float reads 0, so the best is seeded at 100 seconds. The int keys stay 0 and
 		// show 00:00:00 until a record is made.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("SandsBestTime"), null) || PlayerPrefs.GetFloat("SandsBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("SandsBestTime") == null || PlayerPrefs.GetFloat("SandsBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("SandsBestTime", 100f);
 			PlayerPrefs.Save();
@@ -60,7 +59,7 @@ public class sandstimeScriptend : MonoBehaviour
 	{
 		GUI.skin = this.newSkin;
 		Rect position = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), (float)(Screen.height / 3), (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best Time: ", this.BestTimeText));
+		GUI.Label(position, "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			// Abs keeps elapsed time non-negative before the modulo split.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class stadiumtimeScript : MonoBehaviour
 	{
 		// Unset float prefs read as 0, so the best is seeded at 100 seconds. Only a lap under 1:40
 		// is stored.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("StadiumBestTime"), null) || PlayerPrefs.GetFloat("StadiumBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("StadiumBestTime") == null || PlayerPrefs.GetFloat("StadiumBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("StadiumBestTime", 100f);
 			PlayerPrefs.Save();
@@ -61,7 +60,7 @@ public class stadiumtimeScript : MonoBehaviour
 		GUI.skin = this.newSkin;
 		// For a width of 1920: x = 960 - 1129.4 = -169.4, width 960, height 160.
 		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best: ", this.BestTimeText));
+		GUI.Label(position, "Best: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			// Elapsed time is recomputed on each OnGUI pass, and stays 0 until the start gate is
@@ -85,7 +84,7 @@ public class stadiumtimeScript : MonoBehaviour
 		});
 		// The running clock is at the top edge, a quarter of the width in from the left.
 		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position2, RuntimeServices.op_Addition("Time: ", this.timeText));
+		GUI.Label(position2, "Time: " + this.timeText);
 	}
 
 	public virtual IEnumerator OnTriggerEnter(Collider collider)

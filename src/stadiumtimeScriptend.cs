@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class stadiumtimeScriptend : MonoBehaviour
 	{
 		// An unset float reads 0, so the best is seeded at 100 seconds. The int keys read 0 and
 		// show 00:00:00 until the first record.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("StadiumBestTime"), null) || PlayerPrefs.GetFloat("StadiumBestTime") == 0f)
+		if (PlayerPrefs.GetFloat("StadiumBestTime") == null || PlayerPrefs.GetFloat("StadiumBestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("StadiumBestTime", 100f);
 			PlayerPrefs.Save();
@@ -61,7 +60,7 @@ public class stadiumtimeScriptend : MonoBehaviour
 		GUI.skin = this.newSkin;
 		// A centred label. For a width of 1920: x = 480, width 960, height 160.
 		Rect position = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), (float)(Screen.height / 3), (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best Time: ", this.BestTimeText));
+		GUI.Label(position, "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			// Abs keeps the parts below from going negative.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -44,7 +43,7 @@ public class timeScript : MonoBehaviour
 	{
 		// An unset float reads 0, so the best is seeded at 100 seconds. A lap must beat 1:40 to be
 		// saved.
-		if (RuntimeServices.EqualityOperator(PlayerPrefs.GetFloat("BestTime"), null) || PlayerPrefs.GetFloat("BestTime") == 0f)
+		if (PlayerPrefs.GetFloat("BestTime") == null || PlayerPrefs.GetFloat("BestTime") == 0f)
 		{
 			PlayerPrefs.SetFloat("BestTime", 100f);
 			PlayerPrefs.Save();
@@ -62,7 +61,7 @@ public class timeScript : MonoBehaviour
 		GUI.skin = this.newSkin;
 		// For a width of 1920, x = 960 - 1129.4 = -169.4 and the label is 960 by 160.
 		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position, RuntimeServices.op_Addition("Best Time: ", this.BestTimeText));
+		GUI.Label(position, "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			this.GameStartTime = Time.time - this.myStartTime;
@@ -82,7 +81,7 @@ public class timeScript : MonoBehaviour
 			this.fraction
 		});
 		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
-		GUI.Label(position2, RuntimeServices.op_Addition("Time: ", this.timeText));
+		GUI.Label(position2, "Time: " + this.timeText);
 	}
 
 	public virtual IEnumerator OnTriggerEnter(Collider collider)
