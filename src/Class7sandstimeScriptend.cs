@@ -23,7 +23,7 @@ public class Class7sandstimeScriptend : MonoBehaviour
 		// beat.
 		if (PlayerPrefs.GetFloat("Class7SandsBestTime") == null || PlayerPrefs.GetFloat("Class7SandsBestTime") == 0)
 		{
-			PlayerPrefs.SetFloat("Class7SandsBestTime",(float)100);
+			PlayerPrefs.SetFloat("Class7SandsBestTime",100);
 			PlayerPrefs.Save();
 		}
 	}
@@ -37,7 +37,7 @@ public class Class7sandstimeScriptend : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = newSkin;
-		GUI.Label(new Rect((float)(Screen.width/2 - Screen.width/4), (float)(Screen.height/3), (float)(Screen.width/2), (float)(Screen.width/12)), "Best Time: " + BestTimeText);
+		GUI.Label(new Rect(Screen.width/2 - Screen.width/4, Screen.height/3, Screen.width/2, Screen.width/12), "Best Time: " + BestTimeText);
 		if (isStartTime)
 		{
 			GameStartTime = Mathf.Abs(Time.time - myStartTime);
@@ -47,9 +47,9 @@ public class Class7sandstimeScriptend : MonoBehaviour
 			GameStartTime = 0;
 		}
 		// For example, 75.5 s gives 1, 15 and 50, which display as 01:15:50.
-		minutes = (int)(GameStartTime/(float)60);
-		seconds = (int)(GameStartTime%(float)60);
-		fraction = (int)((GameStartTime*(float)100)%(float)100);
+		minutes = (int)(GameStartTime/60);
+		seconds = (int)(GameStartTime%60);
+		fraction = (int)((GameStartTime*100)%100);
 		timeText = string.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
 	}
 
@@ -72,7 +72,7 @@ public class Class7sandstimeScriptend : MonoBehaviour
 				PlayerPrefs.Save();
 			}
 			// Restores normal speed at the finish whether or not the lap was a best.
-			Time.timeScale = (float)1;
+			Time.timeScale = 1;
 		}
 		if (collider.tag == "start")
 		{

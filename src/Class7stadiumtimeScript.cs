@@ -23,7 +23,7 @@ public class Class7stadiumtimeScript : MonoBehaviour
 		// best.
 		if (PlayerPrefs.GetFloat("Class7StadiumBestTime") == null || PlayerPrefs.GetFloat("Class7StadiumBestTime") == 0)
 		{
-			PlayerPrefs.SetFloat("Class7StadiumBestTime",(float)100);
+			PlayerPrefs.SetFloat("Class7StadiumBestTime",100);
 			PlayerPrefs.Save();
 		}
 	}
@@ -39,7 +39,7 @@ public class Class7stadiumtimeScript : MonoBehaviour
 		GUI.skin = newSkin;
 		// The x position is half the width minus width/1.7, so a 1700-pixel screen gives -150 and
 		// the label starts left of the edge.
-		GUI.Label(new Rect(Screen.width/2 - Screen.width/1.7f, Screen.height/3.8f, (float)(Screen.width/2), (float)(Screen.width/12)), "Best: " + BestTimeText);
+		GUI.Label(new Rect(Screen.width/2 - Screen.width/1.7f, Screen.height/3.8f, Screen.width/2, Screen.width/12), "Best: " + BestTimeText);
 		if (isStartTime)
 		{
 			// Unlike the sands timer, there is no Abs, so the elapsed time is simply now minus the
@@ -52,11 +52,11 @@ public class Class7stadiumtimeScript : MonoBehaviour
 		}
 		// For example, 75.5 s splits into 1 minute, 15 seconds and 50 hundredths, shown as
 		// 01:15:50.
-		minutes = (int)(GameStartTime/(float)60);
-		seconds = (int)(GameStartTime%(float)60);
-		fraction = (int)((GameStartTime*(float)100)%(float)100);
+		minutes = (int)(GameStartTime/60);
+		seconds = (int)(GameStartTime%60);
+		fraction = (int)((GameStartTime*100)%100);
 		timeText = string.Format("{0:00}:{1:00}:{2:00}", minutes, seconds, fraction);
-		GUI.Label(new Rect((float)(Screen.width/2 - Screen.width/4), (float)0, (float)(Screen.width/2), (float)(Screen.width/12)), "Time: " + timeText);
+		GUI.Label(new Rect(Screen.width/2 - Screen.width/4, 0, Screen.width/2, Screen.width/12), "Time: " + timeText);
 	}
 
 	/// <summary>
@@ -78,7 +78,7 @@ public class Class7stadiumtimeScript : MonoBehaviour
 				PlayerPrefs.Save();
 			}
 			// Normal speed is restored at the finish line whether or not a new best was saved.
-			Time.timeScale = (float)1;
+			Time.timeScale = 1;
 		}
 		if (collider.tag == "start")
 		{

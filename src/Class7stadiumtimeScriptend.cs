@@ -62,7 +62,7 @@ public class Class7stadiumtimeScriptend : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.newSkin;
-		Rect position = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), (float)(Screen.height / 3), (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position = new Rect((Screen.width / 2) - (Screen.width / 4), Screen.height / 3, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position, "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{

@@ -60,7 +60,7 @@ public class Class7valleytimeScript : MonoBehaviour
 		GUI.skin = this.newSkin;
 		// For a width of 1920: x = 960 - 1129.4 = -169.4, width 960, height 160, and y is the
 		// height divided by 3.8.
-		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position = new Rect(Screen.width / 2 - Screen.width / 1.7f, Screen.height / 3.8f, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position, "Best: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
@@ -81,7 +81,7 @@ public class Class7valleytimeScript : MonoBehaviour
 			this.fraction
 		});
 		// Running clock at the top, starting a quarter of the width in from the left.
-		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position2 = new Rect((Screen.width / 2) - (Screen.width / 4), 0f, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position2, "Time: " + this.timeText);
 	}
 

@@ -16,7 +16,7 @@ public class Sens1ObjectSelect : MonoBehaviour
 			hit = default(RaycastHit);
 			// The ray reaches only 100 units from the main camera, so buttons placed farther away
 			// never register.
-			if (Physics.Raycast(theRay,out hit,(float)100))
+			if (Physics.Raycast(theRay,out hit,100))
 			{
 				if (hit.collider.name == "sens1")
 				{

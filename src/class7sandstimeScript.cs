@@ -60,7 +60,7 @@ public class class7sandstimeScript : MonoBehaviour
 	{
 		GUI.skin = this.newSkin;
 		// For a width of 1920, x = 960 - 1129.4 = -169.4 and the height is 160.
-		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position = new Rect(Screen.width / 2 - Screen.width / 1.7f, Screen.height / 3.8f, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position, "Best: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
@@ -80,7 +80,7 @@ public class class7sandstimeScript : MonoBehaviour
 			this.seconds,
 			this.fraction
 		});
-		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position2 = new Rect((Screen.width / 2) - (Screen.width / 4), 0f, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position2, "Time: " + this.timeText);
 	}
 

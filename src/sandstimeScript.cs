@@ -59,7 +59,7 @@ public class sandstimeScript : MonoBehaviour
 	{
 		GUI.skin = this.newSkin;
 		// With a width of 1920 the label starts at x = -169.4 and is 960 wide and 160 high.
-		Rect position = new Rect((float)(Screen.width / 2) - (float)Screen.width / 1.7f, (float)Screen.height / 3.8f, (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position = new Rect(Screen.width / 2 - Screen.width / 1.7f, Screen.height / 3.8f, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position, "Best: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
@@ -81,7 +81,7 @@ public class sandstimeScript : MonoBehaviour
 			this.fraction
 		});
 		// The running clock sits at the top, a quarter of the width in from the left.
-		Rect position2 = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), 0f, (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position2 = new Rect((Screen.width / 2) - (Screen.width / 4), 0f, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position2, "Time: " + this.timeText);
 	}
 

@@ -59,7 +59,7 @@ public class stadiumtimeScriptend : MonoBehaviour
 	{
 		GUI.skin = this.newSkin;
 		// A centred label. For a width of 1920: x = 480, width 960, height 160.
-		Rect position = new Rect((float)((Screen.width / 2) - (Screen.width / 4)), (float)(Screen.height / 3), (float)(Screen.width / 2), (float)(Screen.width / 12));
+		Rect position = new Rect((Screen.width / 2) - (Screen.width / 4), Screen.height / 3, Screen.width / 2, Screen.width / 12);
 		GUI.Label(position, "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
