@@ -58,8 +58,7 @@ public class Class7valleytimeScriptend : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.newSkin;
-		Rect position = new Rect((Screen.width / 2) - (Screen.width / 4), Screen.height / 3, Screen.width / 2, Screen.width / 12);
-		GUI.Label(position, "Best Time: " + this.BestTimeText);
+		GUI.Label(new Rect((Screen.width / 2) - (Screen.width / 4), Screen.height / 3, Screen.width / 2, Screen.width / 12), "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			// Abs keeps the integer split from producing negative parts.
@@ -73,12 +72,7 @@ public class Class7valleytimeScriptend : MonoBehaviour
 		this.minutes = (int)this.GameStartTime / 60;
 		this.seconds = (int)this.GameStartTime % 60;
 		this.fraction = (int)(this.GameStartTime * 100f) % 100;
-		this.timeText = string.Format("{0:00}:{1:00}:{2:00}", new object[]
-		{
-			this.minutes,
-			this.seconds,
-			this.fraction
-		});
+		this.timeText = string.Format("{0:00}:{1:00}:{2:00}", this.minutes, this.seconds, this.fraction);
 	}
 
 	public virtual IEnumerator OnTriggerEnter(Collider collider)

@@ -13,7 +13,6 @@ public class Sens1ObjectSelect : MonoBehaviour
 		{
 			Ray theRay = Camera.main.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
-			hit = default(RaycastHit);
 			// The ray reaches only 100 units from the main camera, so buttons placed farther away
 			// never register.
 			if (Physics.Raycast(theRay,out hit,100))

@@ -13,7 +13,6 @@ public class Sens3ObjectSelect : MonoBehaviour
 		{
 			Ray theRay = Camera.main.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
-			hit = default(RaycastHit);
 			if (Physics.Raycast(theRay,out hit,100))
 			{
 				// The collider name must match exactly, so renaming the sens3 object in the scene

@@ -13,7 +13,6 @@ public class Susp1SelectButton : MonoBehaviour
 		{
 			Ray theRay = Camera.main.ScreenPointToRay(Input.mousePosition);
 			RaycastHit hit;
-			hit = default(RaycastHit);
 			if (Physics.Raycast(theRay,out hit,100))
 			{
 				if (hit.collider.name == "susp1ul")

@@ -60,8 +60,7 @@ public class timeScript : MonoBehaviour
 	{
 		GUI.skin = this.newSkin;
 		// For a width of 1920, x = 960 - 1129.4 = -169.4 and the label is 960 by 160.
-		Rect position = new Rect(Screen.width / 2 - Screen.width / 1.7f, Screen.height / 3.8f, Screen.width / 2, Screen.width / 12);
-		GUI.Label(position, "Best Time: " + this.BestTimeText);
+		GUI.Label(new Rect(Screen.width / 2 - Screen.width / 1.7f, Screen.height / 3.8f, Screen.width / 2, Screen.width / 12), "Best Time: " + this.BestTimeText);
 		if (this.isStartTime)
 		{
 			this.GameStartTime = Time.time - this.myStartTime;
@@ -74,14 +73,8 @@ public class timeScript : MonoBehaviour
 		this.minutes = (int)this.GameStartTime / 60;
 		this.seconds = (int)this.GameStartTime % 60;
 		this.fraction = (int)(this.GameStartTime * 100f) % 100;
-		this.timeText = string.Format("{0:00}:{1:00}:{2:00}", new object[]
-		{
-			this.minutes,
-			this.seconds,
-			this.fraction
-		});
-		Rect position2 = new Rect((Screen.width / 2) - (Screen.width / 4), 0f, Screen.width / 2, Screen.width / 12);
-		GUI.Label(position2, "Time: " + this.timeText);
+		this.timeText = string.Format("{0:00}:{1:00}:{2:00}", this.minutes, this.seconds, this.fraction);
+		GUI.Label(new Rect((Screen.width / 2) - (Screen.width / 4), 0f, Screen.width / 2, Screen.width / 12), "Time: " + this.timeText);
 	}
 
 	public virtual IEnumerator OnTriggerEnter(Collider collider)
