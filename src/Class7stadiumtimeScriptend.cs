@@ -11,18 +11,6 @@ using UnityEngine.UI;
 [Serializable]
 public class Class7stadiumtimeScriptend : MonoBehaviour
 {
-	public Class7stadiumtimeScriptend()
-	{
-		myStartTime = default(float);
-		GameStartTime = default(float);
-		isStartTime = default(bool);
-		BestTimeText = default(string);
-		minutes = default(int);
-		seconds = default(int);
-		fraction = default(int);
-		timeText = default(object);
-	}
-
 	public float myStartTime;
 
 	public float GameStartTime;

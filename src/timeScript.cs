@@ -7,18 +7,6 @@ using UnityEngine.UI;
 [Serializable]
 public class timeScript : MonoBehaviour
 {
-	public timeScript()
-	{
-		myStartTime = default(float);
-		GameStartTime = default(float);
-		isStartTime = default(bool);
-		BestTimeText = default(string);
-		minutes = default(int);
-		seconds = default(int);
-		fraction = default(int);
-		timeText = default(object);
-	}
-
 	public float myStartTime;
 
 	public float GameStartTime;
