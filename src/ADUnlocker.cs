@@ -14,7 +14,7 @@ public class ADUnlocker : MonoBehaviour
 		{
 			// Camera.main needs a camera tagged MainCamera; the ray reaches 100 units.
 			var ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			RaycastHit  hit= new RaycastHit();
+			RaycastHit hit;
 			if (Physics.Raycast (ray, out hit, 100))
 			{
 				if(hit.collider.name == "GPLAY")

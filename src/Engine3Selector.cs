@@ -12,7 +12,7 @@ public class Engine3Selector : MonoBehaviour
 		if(Input.GetMouseButtonUp(0))
 		{
 			var ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			RaycastHit  hit= new RaycastHit();
+			RaycastHit hit;
 			if (Physics.Raycast (ray, out hit, 100))
 			{
 				// The collider name must match exactly, including the space.

@@ -13,7 +13,7 @@ public class PlayerCarSelector : MonoBehaviour
 		{
 			// Camera.main needs a camera tagged MainCamera; the ray reaches 100 units.
 			var ray = Camera.main.ScreenPointToRay (Input.mousePosition);
-			RaycastHit  hit= new RaycastHit();
+			RaycastHit hit;
 			if (Physics.Raycast (ray, out hit, 100))
 			{
 				// Names must match exactly; a tap on any other collider saves nothing.
