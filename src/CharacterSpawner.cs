@@ -47,7 +47,7 @@ public class CharacterSpawner : MonoBehaviour
         }
         else if (savedPlayer == 3)
         {
-            // Value 3 shows PlayerCar3, so saved values run one ahead of the car numbers.
+            // Value 3 shows PlayerCar3; from 1 up, each saved value shows the car with its number.
             player01Prefab.SetActive(false);
             player02Prefab.SetActive(false);
             player03Prefab.SetActive(true);
